@@ -1,6 +1,4 @@
 using System;
-using UnityEngine.Purchasing.MiniJSON;
-using UnityEngine.Purchasing.Extension;
 using UnityEngine;
 
 namespace UnityEngine.Purchasing
